@@ -30,3 +30,5 @@ for (int press = 0; press < 2; press++)
     Engine.Frame();
     Console.WriteLine("VR device: " + VRSettings.loadedDeviceName + ", enabled: " + VRSettings.enabled);
 }
+tennisball.ToggleDeviceVRMode(false);
+Console.WriteLine("VR enabled: " + VRSettings.enabled);

@@ -28,6 +28,6 @@ public class Tennisball : MonoBehaviour
 
     public void ToggleDeviceVRMode(bool vrmode)
     {
-        
+        VRSettings.enabled = vrmode;
     }
 }

@@ -75,4 +75,15 @@ public class ScriptTests
         Engine.Frame();
         Assert.Equal("None", VRSettings.loadedDeviceName);
     }
+
+    [Fact]
+    public void ToggleDeviceVRModeSetsVREnabled()
+    {
+        Tennisball tennisball = new GameObject("tennis").AddComponent<Tennisball>();
+
+        tennisball.ToggleDeviceVRMode(false);
+        Assert.False(VRSettings.enabled);
+        tennisball.ToggleDeviceVRMode(true);
+        Assert.True(VRSettings.enabled);
+    }
 }
